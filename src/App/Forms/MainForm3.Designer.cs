@@ -20,7 +20,7 @@ namespace App.Forms
 				MessageBox.Show(Lookup.StringTable.rw(8888), Lookup.StringTable.rw(8918), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
 				return;
 			}
-			((MainForm2)MainForm2.CurrentForm).SelectedTableIndex = this.RecipientList.SelectedIndex;
+			((MainForm)MainForm.CurrentForm).SelectedTableIndex = this.RecipientList.SelectedIndex;
 			this.DialogResult = System.Windows.Forms.DialogResult.OK;
 			this.Close();
 		}
