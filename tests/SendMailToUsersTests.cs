@@ -37,8 +37,8 @@ public class SendMailToUsersTests
 		using (SqliteConnection connection = new SqliteConnection("Data Source=" + database))
 		{
 			connection.Open();
-			new SqliteCommand("CREATE TABLE Staff(Email TEXT); INSERT INTO Staff VALUES ('ann@example.com'), ('bob@example.com');"
-				+ "CREATE TABLE Guests(Email TEXT); INSERT INTO Guests VALUES ('cid@example.com')", connection).ExecuteNonQuery();
+			new SqliteCommand("CREATE TABLE Guests(Email TEXT); INSERT INTO Guests VALUES ('cid@example.com');"
+				+ "CREATE TABLE Staff(Email TEXT); INSERT INTO Staff VALUES ('ann@example.com'), ('bob@example.com')", connection).ExecuteNonQuery();
 		}
 		MainForm main = new MainForm(new[] { "Data Source=" + database, "sender@example.com" });
 		main.MailClient.DeliveryMethod = SmtpDeliveryMethod.SpecifiedPickupDirectory;
