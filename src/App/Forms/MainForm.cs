@@ -15,14 +15,14 @@ namespace App.Forms
 		// Host and port come from the program's App.config.
 		public SmtpClient MailClient = new SmtpClient();
 
-		// o[0] is the ADO connection string of the users' database, o[1] the sender's address.
+		// arguments[0] is the ADO connection string of the users' database, arguments[1] the sender's address.
 		private string[] arguments;
 
-		public MainForm(string[] o)
+		public MainForm(string[] args)
 		{
 			this.InitializeComponent();
-			this.arguments = o;
-			this.TitleLabel.Text = o[1];
+			this.arguments = args;
+			this.TitleLabel.Text = args[1];
 			MainForm.CurrentForm = this;
 		}
 

@@ -8,10 +8,10 @@ namespace App.Forms
 	{
 		[STAThread]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private static void Main(string[] o)
+		private static void Main(string[] args)
 		{
 			// With fewer than two arguments, show an error and exit without opening MainForm.
-			if (o.Length < 2)
+			if (args.Length < 2)
 			{
 				MessageBox.Show(Lookup.StringTable.rw(9062), Lookup.StringTable.rw(562), MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				return;
@@ -20,7 +20,7 @@ namespace App.Forms
 			// Must run before any window is created, or it throws.
 			Application.SetCompatibleTextRenderingDefault(false);
 			b.AppInitializer.tk();
-			Application.Run(new MainForm(o));
+			Application.Run(new MainForm(args));
 		}
 	}
 }
