@@ -26,7 +26,7 @@ namespace App.Forms
 			MainForm.CurrentForm = this;
 		}
 
-		private void sendButton_Click(object o, EventArgs s)
+		private void sendButton_Click(object sender, EventArgs e)
 		{
 			Connection connection = new Connection();
 			connection.Open(this.arguments[0]);

@@ -7,13 +7,13 @@ namespace App.Forms
 	internal partial class MainForm3
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private void cancelButton_Click(object o, EventArgs s)
+		private void cancelButton_Click(object sender, EventArgs e)
 		{
 			this.DialogResult = System.Windows.Forms.DialogResult.Cancel;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private void okButton_Click(object o, EventArgs s)
+		private void okButton_Click(object sender, EventArgs e)
 		{
 			if (this.RecipientList.SelectedIndex < 0)
 			{
@@ -26,7 +26,7 @@ namespace App.Forms
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private void RecipientList_DoubleClick(object o, EventArgs s)
+		private void RecipientList_DoubleClick(object sender, EventArgs e)
 		{
 			okButton_Click(null, null);
 		}
