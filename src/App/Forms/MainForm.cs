@@ -48,14 +48,14 @@ namespace App.Forms
 			connection.Close();
 		}
 
-		protected override void Dispose( bool o )
+		protected override void Dispose( bool disposing )
 		{
 			// Release TitleLabel only on explicit disposal, never from the finalizer.
-			if(o && TitleLabel!=null)
+			if(disposing && TitleLabel!=null)
 				TitleLabel.Dispose();
 			
 			// The base class still releases the form's own resources.
-			base.Dispose(o);
+			base.Dispose(disposing);
 		}
 	}
 }
